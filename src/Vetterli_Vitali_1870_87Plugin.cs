@@ -4,6 +4,7 @@ using UnityEngine;
 using OtherLoader;
 using System.Reflection;
 
+[BepInPlugin("PelleDex.Vetterli_Vitali_1870_87", "Vetterli_Vitali_1870_87", "1.0.0")]
 public class Vetterli_Vitali_1870_87Plugin : BaseUnityPlugin
     {
     public Vetterli_Vitali_1870_87Plugin()
